@@ -1,5 +1,3 @@
-using CKLib;
-using MTLib;
 using System;
 using System.Windows.Forms;
 using System.Drawing;

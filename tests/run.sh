@@ -1,0 +1,18 @@
+#!/bin/bash
+# Builds the program and its tests and runs the tests under Xvfb, as the program runs under Mono.
+# The print test prints to the CUPS printer "PDF" (cups-pdf): it is added here when missing.
+set -e
+cd "$(dirname "$0")/.."
+if [ "$(id -u)" = 0 ] && command -v cupsd >/dev/null; then
+  pgrep -x cupsd >/dev/null || cupsd
+  lpstat -p PDF >/dev/null 2>&1 || {
+    lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null
+    lpadmin -d PDF
+  }
+fi
+dotnet build tests/ValdaVia.Tests/ValdaVia.Tests.csproj -c Release -nologo -v q
+cd tests/ValdaVia.Tests/bin/Release/net48
+rc=0
+MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono xunit.console.exe ValdaVia.Tests.dll -xml results.xml || rc=$?
+sed -n 's/.*<assembly [^>]*passed="\([0-9]*\)" failed="\([0-9]*\)".*/\1 passed, \2 failed/p' results.xml
+exit $rc
