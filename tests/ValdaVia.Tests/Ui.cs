@@ -102,10 +102,13 @@ namespace ValdaVia.Tests
                 var step = _steps.Dequeue();
                 _seen.Add(top);
                 _waitFor = null;
-                _timer.Stop();
-                try { step.Item2(top); }
-                catch (Exception ex) { Errors.Add(ex); top.DialogResult = DialogResult.Cancel; }
-                finally { _timer.Start(); }
+                // The step runs from the window's own message loop, not inside this tick, so that
+                // the modal windows it opens are answered by the next steps.
+                top.BeginInvoke((Action)(() =>
+                {
+                    try { step.Item2(top); }
+                    catch (Exception ex) { Errors.Add(ex); top.DialogResult = DialogResult.Cancel; }
+                }));
                 return;
             }
             if (IsMessageBox(top)) Messages.RemoveAt(Messages.Count - 1);
@@ -153,8 +156,12 @@ namespace ValdaVia.Tests
         public static void Click(object form, string name)
         {
             var c = Get(form, name);
-            if (c is ToolStripItem item) item.PerformClick();
-            else ((Button)c).PerformClick();
+            if (c is ToolStripItem item) { item.PerformClick(); return; }
+            // A button on a tab page that is not in front is clicked as a user does: after
+            // bringing its page forward.
+            for (var p = ((Control)c).Parent; p != null; p = p.Parent)
+                if (p is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+            ((Button)c).PerformClick();
         }
 
         /// <summary>Selects a grid row as a click on it does.</summary>
