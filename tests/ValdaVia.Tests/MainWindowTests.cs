@@ -168,5 +168,45 @@ namespace ValdaVia.Tests
             }
             Assert.True(main.IsDisposed || !main.Visible);
         });
+    
+        [Fact]
+        public void PaperSettingResizesTheViewAndIsRemembered() => OnUi(() =>
+        {
+            var main = StartMain();
+            Open(main, Sample("鱗文"));
+            var pbx = Ui.Get<PictureBox>(main, "pbx1");
+            float mfx = Ui.Get<float>(main, "mfx");
+            using (var ui = new Ui())
+            {
+                ui.On<F110_SetPaper>(f =>
+                {
+                    Assert.Equal("定型15", Ui.Get<ListBox>(f, "lstPaper").SelectedItem);
+                    Ui.Get<ListBox>(f, "lstPaper").SelectedItem = "A4縦";
+                    Assert.Equal("297", Ui.Get<Label>(f, "lblHeight").Text);
+                    Ui.Click(f, "btnOK");
+                });
+                ui.Run(() => Ui.Click(main, "mnuSetPaper"));
+            }
+            Assert.Equal((int)(210 / mfx), pbx.Width);
+            Assert.Equal((int)(297 / mfx), pbx.Height);
+            Assert.Equal(297, Chart(main).PaperHeight);
+            Assert.Equal(pbx.Height, Ui.Get<System.Drawing.Bitmap>(main, "_bmpMain").Height);
+
+            using (var ui = new Ui())
+            {
+                ui.On<F110_SetPaper>(f =>
+                {
+                    Ui.Get<ListBox>(f, "lstPaper").SelectedItem = "B5横";
+                    Ui.Click(f, "btnCancel");
+                });
+                ui.Run(() => Ui.Click(main, "mnuSetPaper"));
+            }
+            Assert.Equal((int)(297 / mfx), pbx.Height);
+
+            Properties.Settings.Default.Reload();
+            var again = StartMain();
+            Assert.Equal("A4縦", Ui.Get<string>(again, "_pname"));
+            Assert.Equal((int)(297 / mfx), Ui.Get<PictureBox>(again, "pbx1").Height);
+        });
     }
 }
