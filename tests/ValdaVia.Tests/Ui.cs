@@ -24,8 +24,6 @@ namespace ValdaVia.Tests
         DateTime _waitSince = DateTime.MaxValue;
         Form _waitFor;
 
-        /// <summary>Texts of every message box shown, in order.</summary>
-        public readonly List<string> Messages = new List<string>();
         /// <summary>Windows that opened while no step expected them.</summary>
         public readonly List<string> Unexpected = new List<string>();
         /// <summary>Exceptions thrown by step actions.</summary>
@@ -95,13 +93,12 @@ namespace ValdaVia.Tests
         void Tick(object sender, EventArgs e)
         {
             Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !f.IsDisposed);
-            if (top == null || _seen.Contains(top)) return;
-            if (IsMessageBox(top)) { Messages.Add(MsgText(top)); }
-            if (_steps.Count > 0 && _steps.Peek().Item1(top))
+            if (top == null) return;
+            bool seen = _seen.Contains(top);
+            if (!seen && _steps.Count > 0 && _steps.Peek().Item1(top))
             {
                 var step = _steps.Dequeue();
                 _seen.Add(top);
-                _waitFor = null;
                 // The step runs from the window's own message loop, not inside this tick, so that
                 // the modal windows it opens are answered by the next steps.
                 top.BeginInvoke((Action)(() =>
@@ -111,13 +108,15 @@ namespace ValdaVia.Tests
                 }));
                 return;
             }
-            if (IsMessageBox(top)) Messages.RemoveAt(Messages.Count - 1);
             if (_waitFor != top) { _waitFor = top; _waitSince = DateTime.Now; return; }
-            if ((DateTime.Now - _waitSince).TotalSeconds < 5) return;
-            // Nothing expects this window: record it and close it so that the test goes on.
+            if ((DateTime.Now - _waitSince).TotalSeconds < (seen ? 15 : 5)) return;
+            // Nothing expects this window, or its step left it open: record it and close it so
+            // that the test goes on. A message box is answered OK, so that a question whether to
+            // close without saving lets the window close.
             _seen.Add(top);
-            Unexpected.Add(top.GetType().Name + " " + (IsMessageBox(top) ? MsgText(top) : top.Text));
-            top.DialogResult = DialogResult.Cancel;
+            _waitFor = null;
+            Unexpected.Add((seen ? "left open: " : "") + top.GetType().Name + " " + (IsMessageBox(top) ? MsgText(top) : top.Text));
+            top.DialogResult = IsMessageBox(top) ? DialogResult.OK : DialogResult.Cancel;
         }
 
         /// <summary>Lets the UI thread run for a while.</summary>
@@ -175,13 +174,12 @@ namespace ValdaVia.Tests
             m.Invoke(g, new object[] { new DataGridViewCellEventArgs(0, row) });
         }
 
-        /// <summary>Types text into a text box and leaves it, so that its validation runs.</summary>
+        /// <summary>Types text into a text box and leaves it, so that its own validation runs.</summary>
         public static void Type(Form form, string name, string text)
         {
             var tb = Get<Control>(form, name);
-            tb.Focus();
             tb.Text = text;
-            form.ValidateChildren();
+            typeof(Control).GetMethod("OnValidating", ANY).Invoke(tb, new object[] { new System.ComponentModel.CancelEventArgs() });
         }
 
         public void Dispose()
