@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -70,6 +71,27 @@ namespace ValdaVia.Tests
             main.Show();
             Ui.Pump(100);
             return main;
+        }
+
+        /// <summary>Starts the main window and makes a new chart through ファイル→新規作成 with its defaults.</summary>
+        protected static F100_Main StartWithNewChart()
+        {
+            var main = StartMain();
+            using (var ui = new Ui())
+            {
+                ui.On<F200_NewTA>(f => Ui.Click(f, "btnOK"));
+                ui.Run(() => Ui.Click(main, "mnuNewTA"));
+            }
+            return main;
+        }
+
+        /// <summary>Answers the colour picker by clicking the swatch lbl (row digit, column digit:
+        /// lbl10 red, lbl11 yellow, lbl34 blue, lbl44 navy, lbl57 white) and OK.</summary>
+        protected static void PickColor(FcomSetColor c, string lbl)
+        {
+            typeof(FcomSetColor).GetMethod("Lbl_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(c, new object[] { Ui.Get(c, lbl), EventArgs.Empty });
+            Ui.Click(c, "btnOK");
         }
 
         /// <summary>Opens a chart file through ファイル→開く.</summary>

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,14 +9,6 @@ namespace ValdaVia.Tests
 {
     public class DataTests : AppTest
     {
-        /// <summary>Answers the colour picker with the swatch named lbl (lbl10 red, lbl34 blue).</summary>
-        static void PickColor(FcomSetColor c, string lbl)
-        {
-            typeof(FcomSetColor).GetMethod("Lbl_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(c, new object[] { Ui.Get(c, lbl), EventArgs.Empty });
-            Ui.Click(c, "btnOK");
-        }
-
         /// <summary>Queues one point typed into the data dialog of a general group.</summary>
         static Ui Point(Ui ui, string a, string b) => ui.On<FcomAddUpdateData>(d =>
         {

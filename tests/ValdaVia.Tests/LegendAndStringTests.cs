@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -12,26 +11,7 @@ namespace ValdaVia.Tests
     {
         static void SetNud(Form f, string name, decimal value) => Ui.Get<NumericUpDown>(f, name).Value = value;
 
-        /// <summary>Answers the colour picker with the swatch lbl (row digit, column digit).</summary>
-        static void Pick(FcomSetColor c, string lbl)
-        {
-            typeof(FcomSetColor).GetMethod("Lbl_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(c, new object[] { Ui.Get(c, lbl), EventArgs.Empty });
-            Ui.Click(c, "btnOK");
-        }
-
         static bool Is(Color c, Color expected) => c.ToArgb() == expected.ToArgb();
-
-        static F100_Main StartWithNewChart()
-        {
-            var main = StartMain();
-            using (var ui = new Ui())
-            {
-                ui.On<F200_NewTA>(f => Ui.Click(f, "btnOK"));
-                ui.Run(() => Ui.Click(main, "mnuNewTA"));
-            }
-            return main;
-        }
 
         /// <summary>Blue pixels on the top edge of the 100,10 mm / 40 mm frame, and the pixels that edge spans.</summary>
         static (int blue, int span) FrameTopEdge(F100_Main main)
@@ -70,7 +50,7 @@ namespace ValdaVia.Tests
                     Ui.Get<TextBox>(f, "txtLegName").Text = "凡例1";
                     Ui.Click(f, "btnOK");
                 })
-                .On<FcomSetColor>(c => Pick(c, "lbl34"))
+                .On<FcomSetColor>(c => PickColor(c, "lbl34"))
                 .On<F612_LegendDetail>(d =>
                 {
                     Assert.Equal("凡例データの追加", d.Text);
@@ -218,8 +198,8 @@ namespace ValdaVia.Tests
                     Ui.Click(s, "btnOK");
                 })
                 .Msg(DialogResult.OK, "文字列を入力してください。")
-                .On<FcomSetColor>(c => Pick(c, "lbl10"))
-                .On<FcomSetColor>(c => Pick(c, "lbl11"))
+                .On<FcomSetColor>(c => PickColor(c, "lbl10"))
+                .On<FcomSetColor>(c => PickColor(c, "lbl11"))
                 .Msg(DialogResult.OK, "変更した結果を反映させます。");
                 ui.Run(() => Ui.Click(main, "mnuString"));
             }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -13,14 +12,6 @@ namespace ValdaVia.Tests
     {
         const string Added = "表示されている内容のペイント領域を追加します。";
         const string Apply = "変更した結果を反映させます。";
-
-        /// <summary>Chooses a swatch of the colour picker (lbl + row + column) and presses OK.</summary>
-        static void Pick(FcomSetColor c, string lbl)
-        {
-            typeof(FcomSetColor).GetMethod("Lbl_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(c, new[] { Ui.Get(c, lbl), EventArgs.Empty });
-            Ui.Click(c, "btnOK");
-        }
 
         static Ui Corner(Ui ui, int a, int b) => ui.On<FcomAddUpdateData>(d =>
         {
@@ -49,20 +40,9 @@ namespace ValdaVia.Tests
                 for (int i = 0; i < ab.Length; i += 2) Ui.Click(f, "btnAdd");
                 Ui.Click(f, "btnOK");
             });
-            foreach (var s in swatches) ui.On<FcomSetColor>(c => Pick(c, s));
+            foreach (var s in swatches) ui.On<FcomSetColor>(c => PickColor(c, s));
             for (int i = 0; i < ab.Length; i += 2) Corner(ui, ab[i], ab[i + 1]);
             return ui.Msg(DialogResult.OK, Added);
-        }
-
-        static F100_Main NewChart()
-        {
-            var main = StartMain();
-            using (var ui = new Ui())
-            {
-                ui.On<F200_NewTA>(f => Ui.Click(f, "btnOK"));
-                ui.Run(() => Ui.Click(main, "mnuNewTA"));
-            }
-            return main;
         }
 
         /// <summary>Adds a solid yellow triangle around A 30, B 20, C 50 (away from B and C swapped)
@@ -100,7 +80,7 @@ namespace ValdaVia.Tests
         [Fact]
         public void SolidAndHatchedRegionsAreStoredAndDrawn() => OnUi(() =>
         {
-            var main = NewChart();
+            var main = StartWithNewChart();
             AddYellowTriangle(main, ui => Region(ui, "網", true, new[] { "lbl44", "lbl57" }, 90, 5, 80, 15, 70, 15, 80, 5));
             var rp = Chart(main).RPaint;
             Assert.Equal(2, rp.Count);
@@ -119,7 +99,7 @@ namespace ValdaVia.Tests
         [Fact]
         public void EditingTheColourRedrawsAndCancelKeepsTheRegion() => OnUi(() =>
         {
-            var main = NewChart();
+            var main = StartWithNewChart();
             AddYellowTriangle(main);
             using (var ui = new Ui())
             {
@@ -131,7 +111,7 @@ namespace ValdaVia.Tests
                     Ui.Click(f, "btnRegionColor");
                     Ui.Click(f, "btnOK");
                 })
-                .On<FcomSetColor>(c => Pick(c, "lbl34"))
+                .On<FcomSetColor>(c => PickColor(c, "lbl34"))
                 .Msg(DialogResult.OK, "ペイント領域を表示されている内容に変更します。")
                 .Msg(DialogResult.OK, Apply);
                 ui.Run(() => Ui.Click(main, "mnuPaintRegion"));
@@ -155,7 +135,7 @@ namespace ValdaVia.Tests
                     Ui.Click(f, "btnCancel");
                 })
                 .On<F420_EditPaint>(f => { Ui.Click(f, "btnRegionColor"); Ui.Click(f, "btnCancel"); })
-                .On<FcomSetColor>(c => Pick(c, "lbl10"))
+                .On<FcomSetColor>(c => PickColor(c, "lbl10"))
                 .Msg(DialogResult.OK, "追加・修正結果をキャンセルして、元の画面に戻ります。")
                 .On<F420_EditPaint>(f =>
                 {
@@ -164,7 +144,7 @@ namespace ValdaVia.Tests
                     Ui.Click(f, "btnUpdate");
                     Ui.Click(f, "btnOK");
                 })
-                .On<FcomSetColor>(c => Pick(c, "lbl10"))
+                .On<FcomSetColor>(c => PickColor(c, "lbl10"))
                 .On<FcomAddUpdateData>(d => { Ui.Type(d, "txtDataA", "40"); Ui.Click(d, "btnOK"); })
                 .Msg(DialogResult.OK, "ペイント領域を表示されている内容に変更します。")
                 .Msg(DialogResult.OK, "変更した結果を保存せずにメイン画面に戻ります。");
@@ -180,7 +160,7 @@ namespace ValdaVia.Tests
         [Fact]
         public void ARegionNeedsANameAndThreeCorners() => OnUi(() =>
         {
-            var main = NewChart();
+            var main = StartWithNewChart();
             using (var ui = new Ui())
             {
                 ui.On<F400_PaintRegion>(f => { Ui.Click(f, "btnAdd"); Ui.Click(f, "btnOK"); })
@@ -212,7 +192,7 @@ namespace ValdaVia.Tests
             byte[] original = File.ReadAllBytes(csv);
             try
             {
-                var main = NewChart();
+                var main = StartWithNewChart();
                 using (var ui = new Ui())
                 {
                     ui.On<F400_PaintRegion>(f => { Ui.Click(f, "btnAdd"); Ui.Click(f, "btnCancel"); })
