@@ -53,6 +53,18 @@ namespace ValdaVia.Tests
             {
                 ui.On<F200_NewTA>(f =>
                 {
+                    Ui.Get<TextBox>(f, "txtTitleGraph").Text = "取消";
+                    Ui.Click(f, "btnCancel");
+                })
+                .Msg(DialogResult.OK, "編集結果を保存せずにメイン画面に戻ります。");
+                ui.Run(() => Ui.Click(main, "mnuEditTA"));
+            }
+            Assert.Equal("土壌データ", Chart(main).TitleGraph);
+            Assert.False(Ui.Get<bool>(main, "_updated"));
+            using (var ui = new Ui())
+            {
+                ui.On<F200_NewTA>(f =>
+                {
                     Assert.Equal("三角形編集", f.Text);
                     Ui.Get<TextBox>(f, "txtTitleGraph").Text = "改題";
                     Ui.Click(f, "btnOK");
