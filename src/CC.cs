@@ -266,6 +266,62 @@ namespace ValdaVia
             vcbx.Items.Add(CC.LINE_DASHDOT);
         }
         /// <summary>
+        /// 網掛けコンボボックス (HatchStyleSelect.csv の第3項目が1の網掛け、表示：網掛け名、値：HatchStyle番号)
+        /// </summary>
+        /// <param name="vcbx">コンボボックス.</param>
+        public static void FillCbxHatch(ComboBox vcbx)
+        {
+
+			vcbx.DataSource = null;
+
+            // The CSV is read from the program folder. If the file is missing, the combo box stays
+            // unbound and the hatched option has no patterns to offer.
+            string path = Application.StartupPath + @"\HatchStyleSelect.csv";
+            // アプリケーションの実行パス
+            if (!System.IO.File.Exists(path)) {
+                return;
+            }
+
+			System.Data.DataTable dtbl = new System.Data.DataTable();
+			dtbl.Columns.Add("HName");
+			dtbl.Columns.Add("Id");
+
+			// Encoding.Default is the system ANSI code page, so the CSV must be saved in that
+			// encoding for the names to display correctly.
+			using (Microsoft.VisualBasic.FileIO.TextFieldParser sr = new Microsoft.VisualBasic.FileIO.TextFieldParser(path, Encoding.Default)) {
+				sr.TextFieldType = Microsoft.VisualBasic.FileIO.FieldType.Delimited;
+                sr.SetDelimiters(","); //区切り文字はコンマ
+                int i = 0;
+				try {
+					while (!(sr.EndOfData)) {
+						string[] strArray = sr.ReadFields();
+						// Only rows whose third field is "1" are listed. A row with fewer than
+						// three fields throws, and the empty catch then leaves the combo unbound.
+						if ((strArray[2] == "1")) {
+
+							dtbl.Rows.Add();
+							// Rows are addressed by the counter i, not by the loop. i stays equal
+							// to the index of the row just added only because rows are added
+							// solely inside this branch.
+							dtbl.Rows[i]["HName"] = strArray[0];
+							dtbl.Rows[i]["Id"]    = strArray[1];
+							i++;
+
+						}
+					}
+					//データソースを指定する
+					vcbx.DataSource = dtbl;
+					vcbx.DisplayMember = "HName";
+					vcbx.ValueMember = "Id";
+
+				} catch  {
+				} 
+			}
+			dtbl = null;
+
+        }
+
+        /// <summary>
         /// サイズコンボボックス
         /// </summary>
         /// <param name="vcbx">コンボボックス.</param>

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
-using System.IO;
-using System.Text;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.FileIO;
 
 namespace ValdaVia
 {
@@ -187,7 +183,7 @@ namespace ValdaVia
             // 網掛けリストを読み直し、選択中の網掛けが残っていればそのまま選択する
             var hname = this.cbxHatch.Text;
             this._event = false;
-            FillCbxHatch();
+            CC.FillCbxHatch(this.cbxHatch);
             SelectHatch(hname);
             this._event = true;
             if (this.rdoHatched.Checked && this.cbxHatch.Text != hname)
@@ -330,44 +326,6 @@ namespace ValdaVia
         }
 
         /// <summary>
-        /// HatchStyleSelect.csv の第3項目が1の網掛けを cbxHatch にセットする（F612_LegendDetail と同じ）
-        /// </summary>
-        private void FillCbxHatch()
-        {
-            this.cbxHatch.DataSource = null;
-            var path = Application.StartupPath + @"\HatchStyleSelect.csv";
-            if (!File.Exists(path))
-            {
-                return;
-            }
-            var dtbl = new DataTable();
-            dtbl.Columns.Add("HName");
-            dtbl.Columns.Add("Id");
-            using (var sr = new TextFieldParser(path, Encoding.Default))
-            {
-                sr.TextFieldType = FieldType.Delimited;
-                sr.SetDelimiters(",");
-                try
-                {
-                    while (!sr.EndOfData)
-                    {
-                        var fields = sr.ReadFields();
-                        if (fields[2] == "1")
-                        {
-                            dtbl.Rows.Add(fields[0], fields[1]);
-                        }
-                    }
-                    this.cbxHatch.DataSource = dtbl;
-                    this.cbxHatch.DisplayMember = "HName";
-                    this.cbxHatch.ValueMember = "Id";
-                }
-                catch
-                {
-                }
-            }
-        }
-
-        /// <summary>
         /// 画面の内容から結果の CPaint を作成する
         /// </summary>
         private void GetPaint()
@@ -400,7 +358,7 @@ namespace ValdaVia
             this.grdView.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             this.grdView.MultiSelect = false;
             this.grdView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            FillCbxHatch();
+            CC.FillCbxHatch(this.cbxHatch);
 
             if (this._paintIn != null)
             {

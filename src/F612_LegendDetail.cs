@@ -1,11 +1,8 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using System.IO;
-using System.Text;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using Microsoft.VisualBasic.FileIO;
 
 namespace ValdaVia
 {
@@ -399,7 +396,7 @@ namespace ValdaVia
             _cbxHatchEvent = false;
             // Binding the hatch list selects its first row and raises SelectedIndexChanged. With
             // the flag off, no preview bitmap is built during load.
-            this.FillCbxHatch();
+            CC.FillCbxHatch(cbxHatch);
             _cbxHatchEvent = true;
 
             // 凡例タイプ cbx
@@ -415,61 +412,6 @@ namespace ValdaVia
             this.SetTabLegend();
 
 			_event = true;
-
-        }
-
-        /// <summary>cbxHatch のデータセットを行う
-        /// </summary>
-        /// <remarks></remarks>
-        private void FillCbxHatch()
-        {
-
-			cbxHatch.DataSource = null;
-
-            // The CSV is read from the program folder. If the file is missing, cbxHatch stays
-            // unbound and the hatched option has no patterns to offer.
-            string path = Application.StartupPath + @"\HatchStyleSelect.csv";
-            // アプリケーションの実行パス
-            if (!File.Exists(path)) {
-                return;
-            }
-
-			DataTable dtbl = new DataTable();
-			dtbl.Columns.Add("HName");
-			dtbl.Columns.Add("Id");
-
-			// Encoding.Default is the system ANSI code page, so the CSV must be saved in that
-			// encoding for the names to display correctly.
-			using (TextFieldParser sr = new TextFieldParser(path, Encoding.Default)) {
-				sr.TextFieldType = FieldType.Delimited;
-                sr.SetDelimiters(","); //区切り文字はコンマ
-                int i = 0;
-				try {
-					while (!(sr.EndOfData)) {
-						string[] strArray = sr.ReadFields();
-						// Only rows whose third field is "1" are listed. A row with fewer than
-						// three fields throws, and the empty catch then leaves the combo unbound.
-						if ((strArray[2] == "1")) {
-
-							dtbl.Rows.Add();
-							// Rows are addressed by the counter i, not by the loop. i stays equal
-							// to the index of the row just added only because rows are added
-							// solely inside this branch.
-							dtbl.Rows[i]["HName"] = strArray[0];
-							dtbl.Rows[i]["Id"]    = strArray[1];
-							i++;
-
-						}
-					}
-					//データソースを指定する
-					cbxHatch.DataSource = dtbl;
-					cbxHatch.DisplayMember = "HName";
-					cbxHatch.ValueMember = "Id";
-
-				} catch  {
-				} 
-			}
-			dtbl = null;
 
         }
 
