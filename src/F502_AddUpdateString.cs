@@ -17,7 +17,7 @@ namespace ValdaVia
         private bool _event;
         private bool _update;
         private string _stext = string.Empty;
-        private Font _sfont = Properties.Settings.Default.F500_Font;
+        private Font _sfont;
         private string _fontColor = "Black";
         private int _sleft;
         private int _stop;
