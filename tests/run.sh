@@ -3,6 +3,8 @@
 # The print test prints to the CUPS printer "PDF" (cups-pdf): it is added here when missing.
 set -e
 cd "$(dirname "$0")/.."
+# Encoding.Default, which reads the CSV files beside the program, follows the locale under Mono.
+export LANG=${LANG:-C.UTF-8}
 if [ "$(id -u)" = 0 ] && command -v cupsd >/dev/null; then
   pgrep -x cupsd >/dev/null || cupsd
   lpstat -p PDF >/dev/null 2>&1 || {
