@@ -6,9 +6,13 @@ cd "$(dirname "$0")/.."
 # Encoding.Default, which reads the CSV files beside the program, follows the locale under Mono.
 export LANG=${LANG:-C.UTF-8}
 if [ "$(id -u)" = 0 ] && command -v cupsd >/dev/null; then
-  pgrep -x cupsd >/dev/null || cupsd
+  for i in $(seq 30); do
+    lpstat -r 2>/dev/null | grep -q "is running" && break
+    pgrep -x cupsd >/dev/null || cupsd
+    sleep 1
+  done
   lpstat -p PDF >/dev/null 2>&1 || {
-    lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null
+    lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd
     lpadmin -d PDF
   }
 fi
