@@ -116,7 +116,10 @@ namespace ValdaVia.Tests
             _seen.Add(top);
             _waitFor = null;
             Unexpected.Add((seen ? "left open: " : "") + top.GetType().Name + " " + (IsMessageBox(top) ? MsgText(top) : top.Text));
-            top.DialogResult = IsMessageBox(top) ? DialogResult.OK : DialogResult.Cancel;
+            // Mono closes a modal window only when its DialogResult changes. The close runs from
+            // the window's own loop, so that a question it asks on closing is answered too.
+            DialogResult close = IsMessageBox(top) ? DialogResult.OK : DialogResult.Cancel;
+            top.BeginInvoke((Action)(() => { top.DialogResult = DialogResult.None; top.DialogResult = close; }));
         }
 
         /// <summary>Lets the UI thread run for a while.</summary>
