@@ -318,12 +318,13 @@ namespace ValdaVia
                     //「データ追加編集」へ更に進む場合
                     if (dlg.ToNext)
                     {
+                        CGraph triangle = c;
                         _enablePbxEvent = false;
                         HandleData(ref c, true, out result);
                         _enablePbxEvent = true;
-                        // Cancelling the data step clears the data layer, but the triangle is
-                        // still kept.
-                        if (result == false) _bmpData = null;   //いったんキャンセルしたらnullにしてpictureBoxの表示を消す
+                        // Cancelling the data step, or a failure in drawing its data (which nulls
+                        // c), clears the data layer, but the triangle is still kept.
+                        if (result == false) { _bmpData = null; c = triangle; }  //いったんキャンセルしたらnullにしてpictureBoxの表示を消す
                     }
                     _cg = c;
                     pbx1.Invalidate();
@@ -438,8 +439,8 @@ namespace ValdaVia
                 CC.ShowMsg("名前を付けて保存してください。", "EXC");
                 return;
             }
+            // Serialize clears _updated only when the file was written.
             Serialize(_filefp, false);
-            _updated = false;
         }
 
         /// <summary>
@@ -459,7 +460,6 @@ namespace ValdaVia
             {
                 _filefp = saveXmlDlg.FileName;
                 Serialize(_filefp, true);
-                _updated = false;
                 mnuSave.Enabled = true; //2度目以降は更新ボタン有効にする
             }
         }
@@ -516,6 +516,8 @@ namespace ValdaVia
                         Properties.Settings.Default.F100_PaperHeight = _pheight;
                         Properties.Settings.Default.Save();
                     }
+                    else if (!hasData)
+                        _cg = null;
                 }
             }
         }
@@ -918,8 +920,7 @@ namespace ValdaVia
         private void FillPicBox(CGraph vcg, out bool vresult)
         {
             vresult = true;
-            // Layers are rebuilt bottom-up; the first failure stops the chain, except that a
-            // PutString failure is overwritten by PutLegend's result.
+            // Layers are rebuilt bottom-up; the first failure stops the chain.
             FillRegion(vcg, out vresult);
             if (!vresult)
                 return;
@@ -930,6 +931,8 @@ namespace ValdaVia
             if (!vresult)
                 return;
             PutString(vcg, out vresult);
+            if (!vresult)
+                return;
             PutLegend(vcg, out vresult);
         }
 
@@ -1092,10 +1095,12 @@ namespace ValdaVia
         /// <param name="vcg">格納用文字型グローバル変数</param>
         private void PaintBase(CGraph vcg)
         {
+            if (_bmpBase != null) _bmpBase.Dispose();
             _bmpBase = new Bitmap(pbx1.Width, pbx1.Height);  //Bのグラフィックデータを新規に用意
             Graphics g = Graphics.FromImage(_bmpBase);  //Bとグラフィック一体化
             System.Drawing.Brush b = new SolidBrush(CC.GetColor(vcg.PaperColor));
             g.FillRectangle(b, g.VisibleClipBounds);
+            b.Dispose();
             g.Dispose();
         }
 
@@ -1615,7 +1620,7 @@ namespace ValdaVia
                 XmlSerializer xs = new XmlSerializer(typeof(CGraph));
                 // Opening and deserialising are handled apart so that both kinds of error are
                 // reported, and the stream is closed in either case once it was opened.
-                FileStream fs = new FileStream(vfile, FileMode.Open);
+                FileStream fs = new FileStream(vfile, FileMode.Open, FileAccess.Read);
                 try
                 {
                     _cg = (CGraph)xs.Deserialize(fs);

@@ -22,11 +22,17 @@ namespace ValdaVia.Tests
             Assert.False(Ui.Get<ToolStripMenuItem>(main, "mnuSave").Enabled);
             foreach (var name in SampleNames)
             {
-                Open(main, Sample(name));
+                // held open for reading by another program, as a viewer does
+                using (new FileStream(Sample(name), FileMode.Open, FileAccess.Read, FileShare.Read))
+                    Open(main, Sample(name));
                 Assert.Equal(name, Chart(main).TitleGraph);
                 Assert.Equal("三角図作成ソフト - " + name + ".xml", main.Text);
                 Assert.NotNull(Ui.Get(main, "_bmpMain"));
             }
+            // each repaint builds the paper layer anew and lets the last one go
+            var paper = Ui.Get<System.Drawing.Bitmap>(main, "_bmpBase");
+            Ui.Get<PictureBox>(main, "pbx1").Refresh();
+            Assert.Throws<System.ArgumentException>(() => paper.Width);
         });
     
         [Fact]
@@ -61,6 +67,17 @@ namespace ValdaVia.Tests
             }
             Assert.Null(Chart(main));
             Assert.False(Ui.Get<ToolStripMenuItem>(main, "mnuData").Enabled);
+
+            // a string that cannot be drawn fails the open, though the legend after it draws
+            string noSize = Path.Combine(Work, "nosize.xml");
+            File.WriteAllText(noSize, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(Sample("土壌データ")),
+                "<STR-FONT-SIZE>[0-9]+</STR-FONT-SIZE>", "<STR-FONT-SIZE>0</STR-FONT-SIZE>"));
+            using (var ui = new Ui())
+            {
+                ui.File(Ui.Get<FileDialog>(main, "openXmlDlg"), noSize).Msg();
+                ui.Run(() => Ui.Click(main, "mnuOpen"));
+            }
+            Assert.Null(Chart(main));
         });
 
         [Fact]
@@ -88,6 +105,16 @@ namespace ValdaVia.Tests
             Assert.Equal(2, Chart(main).RPaint.Count);
             Assert.Single(Chart(main).Strng);
             Assert.Equal(5, Chart(main).Legend[0].Detail.Count);
+
+            // a failed overwrite leaves the chart unsaved
+            Directory.Delete(Work, true);
+            Ui.Set(main, "_updated", true);
+            using (var ui = new Ui())
+            {
+                ui.Msg(DialogResult.OK, "シリアライズ第1段階でエラーが発生しました。");
+                ui.Run(() => Ui.Click(main, "mnuSave"));
+            }
+            Assert.True(Ui.Get<bool>(main, "_updated"));
         });
 
         [Fact]
@@ -173,6 +200,12 @@ namespace ValdaVia.Tests
         public void PaperSettingResizesTheViewAndIsRemembered() => OnUi(() =>
         {
             var main = StartMain();
+            using (var ui = new Ui())
+            {
+                ui.On<F110_SetPaper>(f => Ui.Click(f, "btnOK"));
+                ui.Run(() => Ui.Click(main, "mnuSetPaper"));
+            }
+            Assert.Null(Chart(main));
             Open(main, Sample("鱗文"));
             var pbx = Ui.Get<PictureBox>(main, "pbx1");
             float mfx = Ui.Get<float>(main, "mfx");
