@@ -302,8 +302,8 @@ namespace ValdaVia
     }
 
     /// <summary>
-    /// An empty C minimum means the range is not confirmed. OK stays disabled until SetNudRange
-    /// fills it in, so PutData2CGraphObject never converts an empty label through the OK button.
+    /// An empty C minimum means the range is not confirmed. OK and 次へ stay disabled until
+    /// SetNudRange fills it in, so PutData2CGraphObject never converts an empty label.
     /// </summary>
     private void lblRngMinC_TextChanged(object sender, EventArgs e)
     {
@@ -311,11 +311,13 @@ namespace ValdaVia
       {
         btnSetRange.Enabled = true;
         btnOK.Enabled = false;
+        btnToNext.Enabled = false;
       }
       else
       {
         btnSetRange.Enabled = false;
         btnOK.Enabled = true;
+        btnToNext.Enabled = true;
       }
     }
 
@@ -728,12 +730,12 @@ namespace ValdaVia
 
       if (aMin2 > _maxData)
       {
-        strMsg = "右辺(C値)の最大値が、" + c.ToString() + " と、データ範囲をオーバーします。";
+        strMsg = "右辺(C値)の最大値が、" + aMin2.ToString() + " と、データ範囲をオーバーします。";
         CC.ShowMsg(strMsg, "EXC");
         return;
       }
 
-      // A non-empty lblRngMinC is what re-enables OK, through lblRngMinC_TextChanged.
+      // A non-empty lblRngMinC is what re-enables OK and 次へ, through lblRngMinC_TextChanged.
       lblRngMaxC.Text = aMin2.ToString();
       lblRngMinC.Text = c.ToString();
 

@@ -18,6 +18,7 @@ namespace ValdaVia.Tests
                 {
                     SetNud(f, "nudRngMinA", 10);
                     Assert.False(Ui.Get<Button>(f, "btnOK").Enabled);
+                    Ui.Click(f, "btnToNext");
                     Ui.Click(f, "btnSetRange");
                     SetNud(f, "nudRngMinB", 10);
                     Ui.Click(f, "btnSetRange");
