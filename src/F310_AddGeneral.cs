@@ -1083,9 +1083,9 @@ namespace ValdaVia
                 txtGpName.Focus();
                 return false;
             }
-            // Keeping the original name is always allowed, since that name is already in _lstGN
-            // for the group being edited.
-            if( gName == _originalGpName ) {                        // グループ名が最初に指定したグループ名と同じかチェック
+            // Keeping the original name, in any letter case, is always allowed, since that name is
+            // already in _lstGN for the group being edited.
+            if( gName.ToUpper() == _originalGpName.ToUpper() ) {                        // グループ名が最初に指定したグループ名と同じかチェック
                 return true;                                        // 同じならチェック結果表示せずに終了
             }
             // _lstGN holds upper-cased names, so the check ignores case: "abc" is rejected when

@@ -152,6 +152,7 @@ namespace ValdaVia
             this.grdView.ClearSelection();
             this._gridSI = -1;
             EnableBtnAdd(true);
+            EnableBtnUpDown(-1);
             this.btnAdd.Focus();
 
         }

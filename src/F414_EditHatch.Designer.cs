@@ -1859,7 +1859,8 @@ namespace ValdaVia
                         _lbl[i].Text = strings[0];
                         _hs[i] = strings[1];
                         _chk[i].Checked = Convert.ToBoolean(int.Parse(strings[2]));
-                        _pbx[i].Image = hatches[i];
+                        if (i < hatches.Count)
+                            _pbx[i].Image = hatches[i];
                         i++;
                     }
                     if (i < NUM)
@@ -1869,8 +1870,12 @@ namespace ValdaVia
                             _pnl[j].Visible = false;
                         }
                 }
-                catch
+                catch (Exception ee)
                 {
+                    // A list that could not be read whole is not offered for saving.
+                    CC.ShowMsg(ee.Message, "EXC");
+                    btnOK.Enabled = false;
+                    DialogResult = DialogResult.Cancel;
                 }
                 finally
                 {

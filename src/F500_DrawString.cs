@@ -335,6 +335,7 @@ namespace ValdaVia
             this._gridSI = -1;
             //追加ボタンを有効にする
             this.EnableBtnAdd(true);
+            this.EnableBtnUpDown(-1);
             this.btnAdd.Focus();
         }
 

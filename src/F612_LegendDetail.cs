@@ -163,6 +163,11 @@ namespace ValdaVia
 				txtLegend.Focus();
 				return;
 			}
+			// Without the hatch list (HatchStyleSelect.csv) no pattern can be chosen for a hatched fill.
+			if (cbxLType.SelectedIndex == 3 && rdoHatched.Checked && cbxHatch.SelectedValue == null) {
+				CC.ShowMsg("網掛けパターンを選択してください。", "EXC");
+				return;
+			}
 			// When nothing has changed, DialogResult is left unset and the caller's CLDObject is
 			// not rewritten, even though OK was pressed.
 			if (_updated) {
@@ -451,7 +456,8 @@ namespace ValdaVia
         {
 
             // A new bitmap is built on every call, sized to the picture box, so the preview always
-            // matches the box's current size and colours.
+            // matches the box's current size and colours. The previous one is released.
+            if (_bmpHatch != null) { _bmpHatch.Dispose(); }
             _bmpHatch = new Bitmap(pbxHatch.Width, pbxHatch.Height);
             Graphics gpc = Graphics.FromImage(_bmpHatch);
             // SelectedValue is the Id column from the CSV, converted straight to a HatchStyle.
@@ -459,6 +465,7 @@ namespace ValdaVia
             HatchStyle hs = (System.Drawing.Drawing2D.HatchStyle)Convert.ToInt32(cbxHatch.SelectedValue);
             Brush BR = new System.Drawing.Drawing2D.HatchBrush(hs, lblFrontColor.BackColor, lblBackColor.BackColor);
             gpc.FillRectangle(BR, 0, 0, pbxHatch.Width, pbxHatch.Height);
+            BR.Dispose();
             gpc.Dispose();
 
         }
@@ -540,10 +547,10 @@ namespace ValdaVia
 					rdoUniColor.Checked    = true;
 					lblRegionColor.BackColor = CC.GetColor(_cdtl.BackColor);
 				} else {
-					// 網掛け
-					rdoHatched.Checked     = true;
+					// 網掛け: the stored colours are set first, so the preview drawn on checking uses them
 					lblFrontColor.BackColor     = CC.GetColor(_cdtl.ForeColor);
 					lblBackColor.BackColor     = CC.GetColor(_cdtl.BackColor);
+					rdoHatched.Checked     = true;
 					// 網掛け名をパターンの","区切りから取りだす
 					cbxHatch.Text = _cdtl.Pattern.Substring(0, _cdtl.Pattern.IndexOf(','));
 				}

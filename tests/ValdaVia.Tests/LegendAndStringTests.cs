@@ -179,6 +179,35 @@ namespace ValdaVia.Tests
         });
 
         [Fact]
+        public void WithoutTheHatchListAHatchedRowIsRefused() => OnUi(() =>
+        {
+            string csv = Path.Combine(Ui.StartupPath, "HatchStyleSelect.csv");
+            File.Move(csv, csv + ".off");
+            try
+            {
+                var main = StartWithNewChart();
+                using (var ui = new Ui())
+                {
+                    ui.On<F600_DrawLegend>(f => { Ui.Click(f, "btnAdd"); Ui.Click(f, "btnDtlAdd"); Ui.Click(f, "btnCancel"); })
+                    .On<F612_LegendDetail>(d =>
+                    {
+                        Ui.Get<ComboBox>(d, "cbxLType").SelectedIndex = 3;
+                        Ui.Get<RadioButton>(d, "rdoHatched").Checked = true;
+                        Ui.Get<TextBox>(d, "txtLegend").Text = "網掛け";
+                        Ui.Click(d, "btnOK");
+                        Assert.True(d.Visible);
+                        Ui.Click(d, "btnCancel");
+                    })
+                    .Msg(DialogResult.OK, "網掛けパターンを選択してください。")
+                    .Msg(DialogResult.OK, "変更した結果を保存せずにメイン画面に戻ります。");
+                    ui.Run(() => Ui.Click(main, "mnuLegend"));
+                }
+                Assert.Empty(Chart(main).Legend);
+            }
+            finally { File.Move(csv + ".off", csv); }
+        });
+
+        [Fact]
         public void StringIsAddedWithRememberedSettingsAndEdited() => OnUi(() =>
         {
             var main = StartWithNewChart();
@@ -238,7 +267,7 @@ namespace ValdaVia.Tests
             // 修正: new text and, through the font dialog, a new font
             using (var ui = new Ui())
             {
-                ui.On<F500_DrawString>(f => { Ui.SelectRow(f, 0); Ui.Click(f, "btnUpdate"); Ui.Click(f, "btnOK"); })
+                ui.On<F500_DrawString>(f => { Ui.SelectRow(f, 0); Ui.Click(f, "btnUpdate"); Ui.Click(f, "btnDown"); Ui.Click(f, "btnOK"); })
                 .On<F502_AddUpdateString>(s =>
                 {
                     Assert.Equal("文字列修正", s.Text);

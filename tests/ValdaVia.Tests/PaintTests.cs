@@ -129,6 +129,7 @@ namespace ValdaVia.Tests
                 {
                     Ui.SelectRow(f, 0);
                     Ui.Click(f, "btnEdit");
+                    Ui.Click(f, "btnDown");   // off with the selection that the edit dropped
                     Assert.Equal("Blue", Ui.Get<List<CPaint>>(f, "_lstPaint")[0].BackColor);
                     Ui.SelectRow(f, 0);
                     Ui.Click(f, "btnEdit");
@@ -192,6 +193,7 @@ namespace ValdaVia.Tests
             byte[] original = File.ReadAllBytes(csv);
             try
             {
+                File.AppendAllText(csv, "SolidDiamond,52,1\n");
                 var main = StartWithNewChart();
                 using (var ui = new Ui())
                 {
@@ -208,6 +210,8 @@ namespace ValdaVia.Tests
                     .On<F414_EditHatch>(f =>
                     {
                         Assert.Equal("Cross", Ui.Get<Label>(f, "lbl04").Text);
+                        Assert.Equal("SolidDiamond", Ui.Get<Label>(f, "lbl26").Text);
+                        Assert.False(Ui.Get<Panel>(f, "pnl27").Visible);
                         Ui.Get<CheckBox>(f, "chk04").Checked = false;
                         Ui.Click(f, "btnOK");
                     })
@@ -216,6 +220,7 @@ namespace ValdaVia.Tests
                 }
                 Assert.Contains("Cross,4,0", File.ReadAllLines(csv));
                 Assert.Contains("DiagonalCross,5,1", File.ReadAllLines(csv));
+                Assert.Equal("SolidDiamond,52,1", File.ReadAllLines(csv).Last());
 
                 using (var ui = new Ui())
                 {
