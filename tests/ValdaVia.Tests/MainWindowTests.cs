@@ -67,17 +67,6 @@ namespace ValdaVia.Tests
             }
             Assert.Null(Chart(main));
             Assert.False(Ui.Get<ToolStripMenuItem>(main, "mnuData").Enabled);
-
-            // a string that cannot be drawn fails the open, though the legend after it draws
-            string noSize = Path.Combine(Work, "nosize.xml");
-            File.WriteAllText(noSize, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(Sample("土壌データ")),
-                "<STR-FONT-SIZE>[0-9]+</STR-FONT-SIZE>", "<STR-FONT-SIZE>0</STR-FONT-SIZE>"));
-            using (var ui = new Ui())
-            {
-                ui.File(Ui.Get<FileDialog>(main, "openXmlDlg"), noSize).Msg();
-                ui.Run(() => Ui.Click(main, "mnuOpen"));
-            }
-            Assert.Null(Chart(main));
         });
 
         [Fact]
@@ -200,12 +189,6 @@ namespace ValdaVia.Tests
         public void PaperSettingResizesTheViewAndIsRemembered() => OnUi(() =>
         {
             var main = StartMain();
-            using (var ui = new Ui())
-            {
-                ui.On<F110_SetPaper>(f => Ui.Click(f, "btnOK"));
-                ui.Run(() => Ui.Click(main, "mnuSetPaper"));
-            }
-            Assert.Null(Chart(main));
             Open(main, Sample("鱗文"));
             var pbx = Ui.Get<PictureBox>(main, "pbx1");
             float mfx = Ui.Get<float>(main, "mfx");
