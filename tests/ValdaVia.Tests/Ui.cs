@@ -85,8 +85,11 @@ namespace ValdaVia.Tests
 
         public static string MsgText(Form f) => (string)Get(f, "msgbox_text");
 
+        /// <summary>Closes a modal window with the answer. Mono closes one only when its
+        /// DialogResult changes, so it is reset first.</summary>
         static void Answer(Form f, DialogResult answer)
         {
+            f.DialogResult = DialogResult.None;
             f.DialogResult = answer;
         }
 
@@ -104,7 +107,7 @@ namespace ValdaVia.Tests
                 top.BeginInvoke((Action)(() =>
                 {
                     try { step.Item2(top); }
-                    catch (Exception ex) { Errors.Add(ex); top.DialogResult = DialogResult.Cancel; }
+                    catch (Exception ex) { Errors.Add(ex); Answer(top, DialogResult.Cancel); }
                 }));
                 return;
             }
@@ -116,10 +119,10 @@ namespace ValdaVia.Tests
             _seen.Add(top);
             _waitFor = null;
             Unexpected.Add((seen ? "left open: " : "") + top.GetType().Name + " " + (IsMessageBox(top) ? MsgText(top) : top.Text));
-            // Mono closes a modal window only when its DialogResult changes. The close runs from
-            // the window's own loop, so that a question it asks on closing is answered too.
+            // The close runs from the window's own loop, so that a question it asks on closing is
+            // answered too.
             DialogResult close = IsMessageBox(top) ? DialogResult.OK : DialogResult.Cancel;
-            top.BeginInvoke((Action)(() => { top.DialogResult = DialogResult.None; top.DialogResult = close; }));
+            top.BeginInvoke((Action)(() => Answer(top, close)));
         }
 
         /// <summary>Lets the UI thread run for a while.</summary>
