@@ -607,7 +607,7 @@ namespace ValdaVia
         /// <returns>値</returns>
         public static string GetRegistry(string vkey, string vitem, string vdef)
         {
-            string title = vdef;
+            string value = vdef;
             try
             {
                 Microsoft.Win32.RegistryKey rKey;
@@ -622,7 +622,7 @@ namespace ValdaVia
                 {
                     // A value of another type makes the cast throw and is caught, so the default
                     // is used; a missing value gives null, replaced below.
-                    title = (string)rKey.GetValue(vitem);
+                    value = (string)rKey.GetValue(vitem);
                 }
                 catch
                 { }
@@ -630,18 +630,18 @@ namespace ValdaVia
             }
             catch
             { }
-            if (title == null)
+            if (value == null)
             {
-                title = vdef;
+                value = vdef;
             }
-            return title;
+            return value;
         }
         /// <summary>
         /// ダブルクォーテーション間の文字列抽出
         /// </summary>
         /// <param name="vstr">対象文字列</param>
         /// <returns>抽出文字列</returns>
-        public static string StringBetweenComma(string vstr)
+        public static string StringBetweenQuotes(string vstr)
         {
             string st = string.Empty;
             // Returns empty when there is no pair of quotes or nothing between them. Example:

@@ -38,7 +38,7 @@ namespace ValdaVia
         }
 
         private const string
-            txtMAIN = "三角図作成ソフト - ",
+            TTL_MAIN = "三角図作成ソフト - ",
             XML_FILTER = "XMLファイル (*.xml) |*.xml";
 
         Bitmap
@@ -79,7 +79,7 @@ namespace ValdaVia
         public F100_Main()
         {
             InitializeComponent();
-            this.Text = txtMAIN;
+            this.Text = TTL_MAIN;
         }
 
         #region 各種処理（共通）
@@ -145,7 +145,7 @@ namespace ValdaVia
             pbx1.Invalidate();
             EnableMenu(false);
             mnuSave.Enabled = false;
-            this.Text = txtMAIN;
+            this.Text = TTL_MAIN;
             _updated = false;
         }
 
@@ -336,7 +336,7 @@ namespace ValdaVia
                 }
             }
             c = null;
-            this.Text = txtMAIN;
+            this.Text = TTL_MAIN;
         }
 
         /// <summary>
@@ -391,7 +391,7 @@ namespace ValdaVia
                 EnableMenu(true);
                 mnuSave.Enabled = true;
                 _paperChanged = false;
-                this.Text = txtMAIN + _xfile;
+                this.Text = TTL_MAIN + _xfile;
                 _updated = false;
             }
         }
@@ -1479,19 +1479,19 @@ namespace ValdaVia
                         Font fnt = new Font(
                             work.StrFontName, work.StrFontSize,
                             (FontStyle)work.StrFontStyle);
-                        string solid = work.StrText;
+                        string text = work.StrText;
                         if (work.PaintBack == 1)
                         {   //背景が色塗ありの場合
                             // Background size is measured in pixels and converted to millimetres
                             // for the Millimeter page unit.
-                            SizeF hw = (SizeF)System.Windows.Forms.TextRenderer.MeasureText(g, solid, fnt);
+                            SizeF hw = (SizeF)System.Windows.Forms.TextRenderer.MeasureText(g, text, fnt);
                             SolidBrush brb = new SolidBrush(CC.GetColor(work.ColorBack));
                             g.FillRectangle(
                                 brb, work.StrLeft, work.StrTop,
                                 (hw.Width) * mfx,
                                 (hw.Height) * mfy);
                         }
-                        g.DrawString(solid, fnt, br, work.StrLeft, work.StrTop);
+                        g.DrawString(text, fnt, br, work.StrLeft, work.StrTop);
                     }
                 }
                 lstr = null;
@@ -1678,7 +1678,7 @@ namespace ValdaVia
                         //保存したXMLファイルの格納フォルダを基準フォルダとして保存する
                         Properties.Settings.Default.F100_FolderXml = Path.GetDirectoryName(vfilefp);
                         Properties.Settings.Default.Save();
-                        this.Text = txtMAIN + _xfile;
+                        this.Text = TTL_MAIN + _xfile;
                     }
                     CC.ShowMsg("OK", "INF");
                     _updated = false;

@@ -18,7 +18,7 @@ namespace ValdaVia
         // コントローラのイベント
 		private CLegDetail _cdtl = new CLegDetail();
         // 凡例Detailオブジェクト
-		private string[] _detail = {"マーカー + 線", "マーカーのみ", "線のみ", "ペイント領域"};
+		private string[] _dtypeText = {"マーカー + 線", "マーカーのみ", "線のみ", "ペイント領域"};
         // 凡例タイプcbx
 
 		private Bitmap _bmpHatch = null;	// pbxHatch にセットするビットマップ
@@ -433,10 +433,10 @@ namespace ValdaVia
 			dtbl.Columns.Add("Type");
 			dtbl.Columns.Add("Id");
 
-			for (int i = 0; i < _detail.Length; i++) {
+			for (int i = 0; i < _dtypeText.Length; i++) {
 
 				dtbl.Rows.Add();
-				dtbl.Rows[i]["Type"] = _detail[i];
+				dtbl.Rows[i]["Type"] = _dtypeText[i];
 				dtbl.Rows[i]["Id"]   = i;
 
 			}
@@ -476,8 +476,8 @@ namespace ValdaVia
         private void GetLDetailObject()
         {
 
-			// SelectedValue is the Id column filled from the _detail index, so 0 to 3 follow the
-			// order of _detail.
+			// SelectedValue is the Id column filled from the _dtypeText index, so 0 to 3 follow the
+			// order of _dtypeText.
 			int vId = Convert.ToInt32(cbxLType.SelectedValue);
 			_cdtl.DType = vId;
 			_cdtl.Text  = txtLegend.Text.Trim();

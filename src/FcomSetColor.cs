@@ -1576,7 +1576,7 @@ namespace ValdaVia {
             this.txtFocus.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.txtFocus_PreviewKeyDown);
             this.txtFocus.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtFocus_KeyDown);
             // 
-            // FcomSetColor2
+            // FcomSetColor
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -1636,7 +1636,7 @@ namespace ValdaVia {
             this.Font = new System.Drawing.Font("ＭＳ ゴシック", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Margin = new System.Windows.Forms.Padding(4);
-            this.Name = "FcomSetColor2";
+            this.Name = "FcomSetColor";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "色の設定";
             this.Load += new System.EventHandler(this.Form_Load);
