@@ -550,8 +550,7 @@ namespace ValdaVia
         /// <returns></returns>
         public static int NByteCount(string vstr)
         {
-            Encoding enc = Encoding.GetEncoding("Shift_JIS");
-            return enc.GetByteCount(vstr);
+            return Encoding.GetEncoding("Shift_JIS").GetByteCount(vstr);
         }
         /// <summary>
         /// ディレクトリ名チェック
@@ -691,10 +690,8 @@ namespace ValdaVia
         /// <param name="form">対象のform</param>
         public static void SetForm(Form form)
         {
-            form.Left = Convert.ToInt32(
-   (Screen.PrimaryScreen.Bounds.Width - form.Width) / 2);
-            form.Top = Convert.ToInt32(
-   (Screen.PrimaryScreen.Bounds.Height - form.Height) / 3);
+            form.Left = (Screen.PrimaryScreen.Bounds.Width - form.Width) / 2;
+            form.Top = (Screen.PrimaryScreen.Bounds.Height - form.Height) / 3;
         }
         /// <summary>
         /// GridViewのプロパティ設定
@@ -720,9 +717,9 @@ namespace ValdaVia
             //ヘッダー部 DEFAULT
             vgrid.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             //ヘッダー部 DEFAULT FONT
-            vgrid.ColumnHeadersDefaultCellStyle.Font = new Font("ＭＳ ゴシック", (float)12, FontStyle.Bold);
+            vgrid.ColumnHeadersDefaultCellStyle.Font = new Font("ＭＳ ゴシック", 12F, FontStyle.Bold);
             // 詳細部 FONT
-            vgrid.DefaultCellStyle.Font = new Font("ＭＳ ゴシック", (float)12, FontStyle.Bold);
+            vgrid.DefaultCellStyle.Font = new Font("ＭＳ ゴシック", 12F, FontStyle.Bold);
             // 範囲選択を不可とする。
             vgrid.MultiSelect = false;
             // リードオンリィ

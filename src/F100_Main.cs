@@ -778,8 +778,7 @@ namespace ValdaVia
             if (Convert.ToBoolean(vcg.UseScaleValue))
             {
                 SolidBrush br = new SolidBrush(CC.GetColor(vcg.ColorScaleFont));
-                int mxd  = vcg.MaxData;
-                int mmlt = 100 / mxd;
+                int mmlt = 100 / vcg.MaxData;
                 decimal minA = vcg.RngMinA;
                 decimal maxB = vcg.RngMaxB;
                 decimal minB = vcg.RngMinB;
@@ -997,8 +996,7 @@ namespace ValdaVia
                                 // Pattern; if the field is missing or not an integer, the region
                                 // is left unfilled.
                                 string[] f = pat.Split(',');
-                                int n = 0;
-                                n = int.Parse(f[1]);
+                                int n = int.Parse(f[1]);
                                 System.Drawing.Drawing2D.HatchStyle style
                                     = (System.Drawing.Drawing2D.HatchStyle)n;
                                 g.FillPath(new System.Drawing.Drawing2D.HatchBrush(style, fcol, bcol), path);
@@ -1314,10 +1312,8 @@ namespace ValdaVia
                 {
                     try
                     {
-                        string pat = vdtl.Pattern;
-                        string[] f = pat.Split(',');
-                        int n = 0;
-                        n = int.Parse(f[1]);
+                        string[] f = vdtl.Pattern.Split(',');
+                        int n = int.Parse(f[1]);
                         System.Drawing.Drawing2D.HatchStyle style
                             = (System.Drawing.Drawing2D.HatchStyle)n;
                         string colf = vdtl.ForeColor;
@@ -1349,11 +1345,9 @@ namespace ValdaVia
         /// <param name="vpts">PointFポイント配列</param>
         private void PutLineDGp(Graphics vg, CDataGroup vfg, PointF[] vpts)
         {
-            int st = vfg.Straight;
-            int lstyle = vfg.LineStyle;
             Pen pen = new Pen(CC.GetColor(vfg.LineColor), vfg.LineThk * mfx);
-            pen.DashStyle = CC.GetDashStyle(lstyle);
-            if (st == 0)
+            pen.DashStyle = CC.GetDashStyle(vfg.LineStyle);
+            if (vfg.Straight == 0)
                 vg.DrawCurve(pen, vpts);
             else
                 vg.DrawLines(pen, vpts);
@@ -1484,7 +1478,7 @@ namespace ValdaVia
                         {   //背景が色塗ありの場合
                             // Background size is measured in pixels and converted to millimetres
                             // for the Millimeter page unit.
-                            SizeF hw = (SizeF)System.Windows.Forms.TextRenderer.MeasureText(g, text, fnt);
+                            SizeF hw = System.Windows.Forms.TextRenderer.MeasureText(g, text, fnt);
                             SolidBrush brb = new SolidBrush(CC.GetColor(work.ColorBack));
                             g.FillRectangle(
                                 brb, work.StrLeft, work.StrTop,
@@ -1527,8 +1521,7 @@ namespace ValdaVia
                 (sz.Width) * mfx,
                 (sz.Height) * mfy);
             vg.DrawString(gtamei, fnt, br, vcg.TitleGLeft, vcg.TitleGTop);
-            bool chkscl = Convert.ToBoolean(vcg.ChkScale);
-            bool useVal = chkscl && Convert.ToBoolean(vcg.UseScaleValue);
+            bool useVal = Convert.ToBoolean(vcg.ChkScale) && Convert.ToBoolean(vcg.UseScaleValue);
             float x, y, mx, my, h;
             SizeF s;
             // _fontScale is assigned only in DrawScale, so this measurement relies on useVal being

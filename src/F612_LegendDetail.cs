@@ -140,9 +140,7 @@ namespace ValdaVia
             using (FcomSetColor F = new FcomSetColor()) {
                 F.ColorF = lblMColor.BackColor;
                 if (F.ShowDialog() == DialogResult.OK) {
-                    System.Drawing.Color cF = F.ColorF;
-
-                    lblMColor.BackColor = cF;
+                    lblMColor.BackColor = F.ColorF;
                     _updated = true;
                 }
             }
@@ -217,10 +215,9 @@ namespace ValdaVia
                 return;
             }
 
-            int Index = cbxHatch.SelectedIndex;
             // An index of -1 means the list was cleared or rebound, so the old preview is dropped
             // instead of being painted.
-            if (Index < 0) {
+            if (cbxHatch.SelectedIndex < 0) {
                 if (!(_bmpHatch == null)) {
                     _bmpHatch = null;
                 }
