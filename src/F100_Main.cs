@@ -355,7 +355,7 @@ namespace ValdaVia
             string folder = Properties.Settings.Default.F100_FolderXml;
             // The XML folder falls back to the one under the program folder, then to C:\ if that
             // does not exist.
-            if (folder.Length == 0) folder = Application.StartupPath + "\\XmlFile";
+            if (folder.Length == 0) folder = Application.StartupPath + "\\" + CC.XML_FOLDER_NAME;
             if (!Directory.Exists(folder)) folder = "C:\\";
             openXmlDlg.InitialDirectory = folder;
             openXmlDlg.FileName = string.Empty;
@@ -1072,9 +1072,9 @@ namespace ValdaVia
             // If the saved paper name is not in the CSV, the default paper is used instead.
             if (!IsExistPaperName())
             {
-                _pname = "定型15";
-                _pwidth = 150;
-                _pheight = 150;
+                _pname = CC.DEF_PNAME;
+                _pwidth = CC.DEF_PWIDTH;
+                _pheight = CC.DEF_PHEIGHT;
             }
             _pcolor = CC.COL_WIN;
             Graphics g = this.CreateGraphics();
