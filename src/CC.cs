@@ -203,7 +203,7 @@ namespace ValdaVia
         /// <summary>
         /// DashStyleの取得
         /// </summary>
-        /// <param name="vstyle">を表す数値</param>
+        /// <param name="vstyle">線種を表す数値</param>
         /// <returns>DashStyle</returns>
         public static System.Drawing.Drawing2D.DashStyle GetDashStyle(int vstyle)
         {
@@ -232,8 +232,8 @@ namespace ValdaVia
         public static int GetLineStyleValue(string vstyle)
         {
             int rslt = 0;
-            // Unlike GetDashStyle, the result here is the DashStyle enum value itself, not the
-            // combo index; an unknown or null name yields the Solid value.
+            // The result is the DashStyle value, which is also the combo index GetDashStyle takes
+            // (0 solid to 3 dash-dot); an unknown or null name yields the Solid value.
             switch (vstyle)
             {
                 case CC.LINE_DASH:
@@ -403,8 +403,8 @@ namespace ValdaVia
             }
             catch (Exception e)
             {
-                // Any failure, including a canceled or failed write, is shown to the user and not
-                // rethrown; callers learn of it only through vresult.
+                // Any failure is shown to the user and not rethrown; callers learn of it only
+                // through vresult.
                 ShowMsg(e.Message, EXC);
             }
         }

@@ -288,7 +288,7 @@ namespace ValdaVia
                 if (CC.MsgCanceled(msg)) return;
             }
             CGraph c = new CGraph();
-            // A paper size changed with no graph open is carried over into the new graph.
+            // A paper size changed since the last New, Open or Clear is carried over into the new graph.
             if (_paperChanged)
             {   //用紙サイズが規定値から変更されていた場合、前画面の用紙設定を新規画面に引き継ぐ
                 c.PaperName = _pname;
@@ -712,8 +712,7 @@ namespace ValdaVia
         /// <returns>戻り値</returns>
         private void DrawLegend(ref CGraph vcg, out bool vresult)
         {
-            // Dialogs edit a copy, so cancelling or a drawing failure leaves the live graph
-            // untouched until the copy is assigned back.
+            // The dialog gets a copy of the lists; the items in them are shared with vcg.
             CGraph work = CC.ObjectCopyCg(vcg);
             using (F600_DrawLegend dlg = new F600_DrawLegend(work))
             {
@@ -770,7 +769,7 @@ namespace ValdaVia
                 {   //最頂部と最底辺を除くから+1と-1
                     g.DrawLine(pen, ptB[i], ptA[i]);
                     g.DrawLine(pen, ptC[i], ptA[i]);
-                    // ptB is indexed n - i so that each line joins the two points with equal C
+                    // ptB is indexed n - i so that each line joins the two points with equal A
                     // fraction, giving lines parallel to the base.
                     g.DrawLine(pen, ptC[i], ptB[n - i]);
                 }
@@ -1290,8 +1289,8 @@ namespace ValdaVia
                 PointF pt2 = new PointF(x + 10, opTop);
                 vg.DrawLine(pen, pt1, pt2);
             }
-            // DType 0 is mark only, 1 mark, 2 line and mark, 3 filled swatch; this covers 0 and 1,
-            // while 0 and 2 also get the line above.
+            // DType 0 is mark and line, 1 mark only, 2 line only, 3 filled swatch; this covers 0
+            // and 1, while 0 and 2 also get the line above.
             if (dt < 2)  //マーク・線マーク
             {
                 // The legend stores no marker size, so a fixed size per symbol is taken from

@@ -334,8 +334,7 @@ namespace ValdaVia
 
             pnlUniColor.Enabled = rdoUniColor.Checked;
             pnlHatched.Enabled = rdoHatched.Checked;
-            // Checking either radio button raises this handler for both buttons. Only the one that
-            // became checked marks the entry as changed.
+            // Checking either radio button raises this handler for both buttons.
             if (rdoUniColor.Checked) {
                 _updated = true;
             }
@@ -384,9 +383,7 @@ namespace ValdaVia
         {
 
             // While this flag is false, the combo handlers do not mark the entry as modified.
-            // Values set while loading therefore do not count as user edits. Rdo_CheckedChanged
-            // and txtLegend_TextChanged ignore this flag, so loading a solid-fill or non-empty
-            // entry still sets _updated.
+            // Rdo_CheckedChanged and txtLegend_TextChanged do not check it.
             _event = false;
 
 			// マーカータイプ、線の型cbx
@@ -458,7 +455,6 @@ namespace ValdaVia
             _bmpHatch = new Bitmap(pbxHatch.Width, pbxHatch.Height);
             Graphics gpc = Graphics.FromImage(_bmpHatch);
             // SelectedValue is the Id column from the CSV, converted straight to a HatchStyle.
-            // Here, HatchStyle value 5 would draw the pattern with enum value 5.
             HatchStyle hs = (System.Drawing.Drawing2D.HatchStyle)Convert.ToInt32(cbxHatch.SelectedValue);
             Brush BR = new System.Drawing.Drawing2D.HatchBrush(hs, lblFrontColor.BackColor, lblBackColor.BackColor);
             gpc.FillRectangle(BR, 0, 0, pbxHatch.Width, pbxHatch.Height);
