@@ -10,7 +10,7 @@ namespace ValdaVia
     public partial class F300_HandleData
     {
         /// <summary>
-        /// These values must match the Name of the grid columns set in the designer.
+        /// Column names of grdView; the designer sets each column's Name from these.
         /// </summary>
         private const string CLM_GNAME = "GName";
         private const string CLM_GTYPE = "GType";
@@ -49,7 +49,8 @@ namespace ValdaVia
             using (var frm = new F310_AddGeneral(true, false))
             {
                 frm.CgObject = this._cg;
-                // The new group starts from the line and marker settings of the last group.
+                // The new group starts from the last group's line and marker on/off, straight or
+                // curved line, line colour and marker colour and size.
                 if (this._lstDataGp.Count > 0)
                 {
                     frm.DGroupIn = this._lstDataGp[this._lstDataGp.Count - 1];
@@ -238,10 +239,7 @@ namespace ValdaVia
                 }
             }
 
-            if (this._lstDataGp != null)
-            {
-                this._lstDataGp = null;
-            }
+            this._lstDataGp = null;
         }
 
         private void Form_Load(object sender, EventArgs e)
@@ -349,7 +347,7 @@ namespace ValdaVia
         /// </summary>
         private void SetRange(F322_AddUpdateData vfrm)
         {
-            vfrm.MaxData = (decimal)this._cg.MaxData;
+            vfrm.MaxData = this._cg.MaxData;
             vfrm.RngMaxA = this._cg.RngMaxA;
             vfrm.RngMinA = this._cg.RngMinA;
             vfrm.RngMaxB = this._cg.RngMaxB;

@@ -118,7 +118,7 @@ namespace ValdaVia
             this.gbxMain.SuspendLayout();
             this.pnlMarker.SuspendLayout();
             this.pnlLine.SuspendLayout();
-            (this.nudLineThk).BeginInit();
+            this.nudLineThk.BeginInit();
             this.gbxGrid.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grdView)).BeginInit();
             this.SuspendLayout();
@@ -672,7 +672,7 @@ namespace ValdaVia
             this.pnlMarker.PerformLayout();
             this.pnlLine.ResumeLayout(false);
             this.pnlLine.PerformLayout();
-            (this.nudLineThk).EndInit();
+            this.nudLineThk.EndInit();
             this.gbxGrid.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grdView)).EndInit();
             this.ResumeLayout(false);
@@ -827,8 +827,7 @@ namespace ValdaVia
                 if( cSC.ShowDialog() != DialogResult.OK ) {
                     return;
                 }
-                Color color = cSC.ColorF;
-                lblMColor.BackColor = color;
+                lblMColor.BackColor = cSC.ColorF;
                 cbxMSize.Focus();
 
                 _updated = true;
@@ -836,7 +835,7 @@ namespace ValdaVia
         }
 
         private void btnImport_Click( object sender, System.EventArgs e ) {
-            using( FcomGetFile cGF = new FcomGetFile( "F310" ) ) {
+            using( FcomGetFile cGF = new FcomGetFile( CC.FRM_310 ) ) {
                 cGF.CgObject = _cg;
                 if( cGF.ShowDialog() != DialogResult.OK ) {
                     return;
@@ -937,7 +936,7 @@ namespace ValdaVia
             using( FcomAddUpdateData cAUD = new FcomAddUpdateData( false ) ) {
                 // Reads MaxData straight from _cg rather than the _maxdata value cached in
                 // GetRange.
-                cAUD.MaxData = (decimal)_cg.MaxData;
+                cAUD.MaxData = _cg.MaxData;
                 cAUD.RngMaxA = _rngMaxA;
                 cAUD.RngMinA = _rngMinA;
                 cAUD.RngMaxB = _rngMaxB;
@@ -1148,7 +1147,7 @@ namespace ValdaVia
             _dgp = new CDataGroup();
             _dgp.GroupName = txtGpName.Text.Trim();
             // The group type is always this fixed value for groups made in this dialog.
-            _dgp.GroupType = "一般";
+            _dgp.GroupType = CC.TYPE_NORM;
             _dgp.WithLine = Convert.ToInt32( chkLine.Checked );               //1:線 グラフ描画有, 0:線 グラフ描画無
             // The curve radio button is not read; Straight is 0 whenever rdoStraight is unchecked.
             _dgp.Straight = rdoStraight.Checked ? 1 : 0;                      //1:線 直接, 0:線 滑らかに
@@ -1171,7 +1170,7 @@ namespace ValdaVia
         /// Caches the chart's value range so the add dialog can check entered values against it.
         /// </summary>
         private void GetRange() {
-            _maxdata = (decimal)_cg.MaxData;
+            _maxdata = _cg.MaxData;
 
             _rngMaxA = _cg.RngMaxA;
             _rngMaxB = _cg.RngMaxB;
@@ -1284,7 +1283,7 @@ namespace ValdaVia
                 rdoStraight.Checked = true;
             }                                                                   //1:線 直接, 0:線 滑らかに
             cbxLine.SelectedIndex = _dgIn.LineStyle;                            //線 種類 0:実線 1:破線 2:点線 3:一点鎖線
-            nudLineThk.Value = (decimal)_dgIn.LineThk;                          //線 太さ
+            nudLineThk.Value = _dgIn.LineThk;                          //線 太さ
             lblLineColor.BackColor = CC.GetColor( _dgIn.LineColor );            //線 色
             
             chkMarker.Checked = Convert.ToBoolean( _dgIn.WithMark );            //1:マーカー グラフ描画有, 0:マーカー グラフ描画無
@@ -1294,8 +1293,8 @@ namespace ValdaVia
             lblMColor.BackColor = CC.GetColor( _dgIn.Data[0].MColor );          //マーカー色
             cbxMSize.Text = _dgIn.Data[0].MSize.ToString();                     //マーカーサイズ
 
-            // The same CData objects are shared with _dgIn, so later edits to values, order or
-            // markers change those objects as well.
+            // The same CData objects are shared with _dgIn, so later edits to values or markers
+            // change those objects as well.
             for( int j = 0; j < _dgIn.Data.Count; j++ ) {
                 _lstData.Add( _dgIn.Data[j] );
             }

@@ -32,7 +32,8 @@ namespace ValdaVia {
 		/// <summary> データの最大値 </summary>
 		public decimal MaxData {
 			// MaxData and the Rng* properties are write-only and must be set before the form
-			// loads, since InitializeForm writes them into the range labels.
+			// loads: InitializeForm writes the Rng* values into the range labels, and
+			// CheckValueC checks C against MaxData.
 			set { _maxData = value; }
 		}
 		/// <summary> データA用：入力可能範囲の最大値 </summary>
@@ -132,8 +133,7 @@ namespace ValdaVia {
 			using (FcomSetColor f = new FcomSetColor()) {
 				f.ColorF = lblMColor.BackColor;
 				if (f.ShowDialog() == DialogResult.OK) {
-					Color _selectedColor = f.ColorF;
-					lblMColor.BackColor = _selectedColor;
+					lblMColor.BackColor = f.ColorF;
 					cbxMSize.Focus();
 					// Only a confirmed colour choice marks the data as changed; cancelling the
 					// palette leaves _updated as it was.
@@ -220,8 +220,8 @@ namespace ValdaVia {
 				}
 
 				// 値の範囲チェック
-				decimal rngMax = ((object)tb == (object)this.txtDataA ? _rngMaxA : _rngMaxB);
-				decimal rngMin = ((object)tb == (object)this.txtDataA ? _rngMinA : _rngMinB);
+				decimal rngMax = (tb == this.txtDataA ? _rngMaxA : _rngMaxB);
+				decimal rngMin = (tb == this.txtDataA ? _rngMinA : _rngMinB);
 				
 				if (val < rngMin || val > rngMax) {
 					tb.BackColor = Color.Red;

@@ -30,8 +30,8 @@ namespace ValdaVia
         #region プロパティ
 
         /// <summary>
-        /// These properties must be set before the form loads, because InitializeForm builds the
-        /// range labels from them.
+        /// These properties must be set before the form loads: InitializeForm builds the range
+        /// labels from the Rng* values, and CheckValueC checks C against MaxData.
         /// </summary>
         public decimal MaxData { set => this._maxData = value; }
         public decimal RngMaxA { set => this._rngMaxA = value; }
