@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Web;
-using System.Security.Cryptography;
 
 using System.Xml.Serialization;
 
@@ -88,13 +86,13 @@ namespace ValdaVia {
             get { return _pname; }
             set { _pname = value; }
         }
-        private int _pheight = 150;
+        private int _pheight = CC.DEF_PHEIGHT;
         [XmlElement("PAPER-HEIGHT")]
         public int PaperHeight {
             get { return _pheight; }
             set { _pheight = value; }
         }
-        private int _pwidth = 150;
+        private int _pwidth = CC.DEF_PWIDTH;
         [XmlElement("PAPER-WIDTH")]
         public int PaperWidth {
             get { return _pwidth; }
@@ -119,8 +117,8 @@ namespace ValdaVia {
             set { _cornerLeft = value; }
         }
         /// <summary>
-        /// The default corner sits at (10, 120) with a side length of 100. With a paper height of
-        /// 150, that leaves room above the triangle for a triangle of that size.
+        /// The default corner sits at (10, 120) with a side length of 100. CORNER-TOP is the y of
+        /// the base, so the apex lies near 33 and the triangle fits on the 150 mm paper.
         /// </summary>
         private int _cornerTop = 120;
         [XmlElement("CORNER-TOP")]
@@ -429,8 +427,8 @@ namespace ValdaVia {
             set { _chkScale = Convert.ToBoolean(value); }
         }
         /// <summary>
-        /// The spacing between scale lines is in axis units. With the default 0 to 100 range, 10
-        /// gives lines at 10, 20 and so on up to 90.
+        /// The number of parts each side is divided into by the scale lines. With the default 0 to
+        /// 100 range, 10 gives lines at 10, 20 and so on up to 90.
         /// </summary>
         private int _interval = 10;
         [XmlElement("SCALE-INTERVAL")]
@@ -668,7 +666,7 @@ namespace ValdaVia {
         }
     }
     /// <summary>
-    /// 色塗りを定義するクラス
+    /// 色塗り領域の頂点を定義するクラス
     /// </summary>
     [XmlRoot("P-DATA")]
     public class CPaintData {
@@ -810,7 +808,7 @@ namespace ValdaVia {
         }
     }
     /// <summary>
-    /// 凡例を定義するクラス
+    /// 凡例の各行を定義するクラス
     /// </summary>
     [XmlRoot("L-DETAIL")]
     public class CLegDetail {

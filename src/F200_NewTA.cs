@@ -241,7 +241,7 @@ namespace ValdaVia
         lblTitleGraphFName.Text = _fontTitleGraph.Name;
         lblTitleGraphFName.ForeColor = fontDlgTGraph.Color;
 
-        lblTitleGraphFSize.Text = Math.Round(_fontTitleGraph.Size).ToString(); ;
+        lblTitleGraphFSize.Text = Math.Round(_fontTitleGraph.Size).ToString();
         _updated = true;
       }
     }
@@ -354,14 +354,13 @@ namespace ValdaVia
 
     private void RdoData_CheckedChanged(object sender, EventArgs e)
     {
-      string sz;
       RadioButton rdo;
 
       NumericUpDown[] nudRngMin;
       NumericUpDown[] nudRngMax;
 
       int fdecimal;
-      decimal min;
+      decimal step;
       decimal max;
 
       int i;
@@ -372,31 +371,30 @@ namespace ValdaVia
 
       // _maxData is taken from the suffix of the radio button's name. The names rdoData1,
       // rdoData10 and rdoData100 must stay numeric.
-      sz = rdo.Name.Substring("rdoData".Length);
-      _maxData = Int32.Parse(sz);
+      _maxData = Int32.Parse(rdo.Name.Substring("rdoData".Length));
 
       nudRngMin = new NumericUpDown[] { nudRngMinB, nudRngMinA };
       nudRngMax = new NumericUpDown[] { nudRngMaxB, nudRngMaxA };
 
       // The 0–1 scale uses one decimal place with a step of 0.1. The other scales use whole
-      // numbers, with the step taken from the value in min (1 or 10).
+      // numbers, with a step of 1 or 10.
       if (rdo == rdoData1)
       {
         fdecimal = 1;
-        min = new decimal(0.1);
+        step = new decimal(0.1);
         max = new decimal(1);
       }
       else
         if (rdo == rdoData10)
       {
         fdecimal = 0;
-        min = new decimal(1);
+        step = new decimal(1);
         max = new decimal(10);
       }
       else
       {
         fdecimal = 0;
-        min = new decimal(10);
+        step = new decimal(10);
         max = new decimal(100);
       }
       // Index 0 is B and index 1 is A. Each minimum is reset to 0 and each maximum is set to the
@@ -423,8 +421,8 @@ namespace ValdaVia
         nudRngMin[i].DecimalPlaces = fdecimal;
         nudRngMax[i].DecimalPlaces = fdecimal;
 
-        nudRngMin[i].Increment = min;
-        nudRngMax[i].Increment = min;
+        nudRngMin[i].Increment = step;
+        nudRngMax[i].Increment = step;
       }
 
       if (_event)
@@ -526,9 +524,9 @@ namespace ValdaVia
 
       lblTAColor.BackColor = CC.GetColor(_cg.ColorTA);
 
-      // The scale radio button is set before the range values. Its handler overwrites every range
-      // control with the scale maximum, and the stored values are applied afterwards. Any value
-      // other than 10 or 1 falls back to the 0–100 scale.
+      // The scale radio button is set before the range values. Its handler resets each range
+      // minimum to 0 and each maximum to the scale maximum, and the stored values are applied
+      // afterwards. Any value other than 10 or 1 falls back to the 0–100 scale.
       _maxData = _cg.MaxData;
       if (_maxData == 10)
         rdoData10.Checked = true;
@@ -678,35 +676,35 @@ namespace ValdaVia
     /// </summary>
     private void SetNudRange(out bool vresult)
     {
-      decimal aMax1, aMin1;
-      decimal aMax2, aMin2;
-      decimal a, b, c;
+      decimal maxA, minA;
+      decimal maxB, minB;
+      decimal widthA, widthB, minC, maxC;
       string strMsg = string.Empty;
 
       vresult = false;
-      aMax1 = nudRngMaxA.Value;
-      aMin1 = nudRngMinA.Value;
-      aMax2 = nudRngMaxB.Value;
-      aMin2 = nudRngMinB.Value;
+      maxA = nudRngMaxA.Value;
+      minA = nudRngMinA.Value;
+      maxB = nudRngMaxB.Value;
+      minB = nudRngMinB.Value;
 
-      a = aMax1 - aMin1;
-      if (a < new decimal(0))
+      widthA = maxA - minA;
+      if (widthA < new decimal(0))
       {
         CC.ShowMsg(
           "左辺(A値)のデータ範囲が不適切です。", "EXC");
         return;
       }
 
-      b =aMax2 - aMin2;
-      if (b < new decimal(0))
+      widthB =maxB - minB;
+      if (widthB < new decimal(0))
       {
         CC.ShowMsg(
           "底辺(B値)のデータ範囲が不適切です。", "EXC");
         return;
       }
 
-      // Both ranges must have the same width, because C's width is taken from a.
-      if (a != b)
+      // Both ranges must have the same width, because C's width is taken from widthA.
+      if (widthA != widthB)
       {
         CC.ShowMsg(
           "左辺(A値)と底辺(B値)のデータ範囲に問題があります。", "EXC");
@@ -714,33 +712,30 @@ namespace ValdaVia
       }
 
       // C's range is derived so that the three values can sum to _maxData. For example, with
-      // _maxData 100, A 20–50 and B 10–40, c = 100 − (40 + 20) = 40 and the maximum is 40 + 30 =
-      // 70.
-      c = new decimal(_maxData) - (aMax2 + aMin1);
-      // From this line on, aMin2 holds C's maximum rather than B's minimum. This works only
-      // because A and B were checked to have equal widths.
-      aMin2 = c + a;
+      // _maxData 100, A 20–50 and B 10–40, minC = 100 − (40 + 20) = 40 and the maximum is
+      // 40 + 30 = 70.
+      minC = new decimal(_maxData) - (maxB + minA);
+      maxC = minC + widthA;
 
-      if (c < new decimal(0))
+      if (minC < new decimal(0))
       {
-        strMsg = "右辺(C値)の最小値が、" + c.ToString() + " と、負の値になります。";
+        strMsg = "右辺(C値)の最小値が、" + minC.ToString() + " と、負の値になります。";
         CC.ShowMsg(strMsg, "EXC");
         return;
       }
 
-      if (aMin2 > _maxData)
+      if (maxC > _maxData)
       {
-        strMsg = "右辺(C値)の最大値が、" + aMin2.ToString() + " と、データ範囲をオーバーします。";
+        strMsg = "右辺(C値)の最大値が、" + maxC.ToString() + " と、データ範囲をオーバーします。";
         CC.ShowMsg(strMsg, "EXC");
         return;
       }
 
       // A non-empty lblRngMinC is what re-enables OK and 次へ, through lblRngMinC_TextChanged.
-      lblRngMaxC.Text = aMin2.ToString();
-      lblRngMinC.Text = c.ToString();
+      lblRngMaxC.Text = maxC.ToString();
+      lblRngMinC.Text = minC.ToString();
 
-      // A confirmed range marks the stored list data for clearing when OK is pressed. _bdata is
-      // reset so the warning state no longer applies.
+      // A confirmed range marks the stored list data for clearing when OK is pressed.
       _clearData = true;
       _bdata = false;
       vresult = true;
