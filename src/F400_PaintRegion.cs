@@ -103,10 +103,9 @@ namespace ValdaVia
         private void btnDown_Click(object sender, EventArgs e)
         {
             var si = this.grdView.SelectedRows[0].Index;
-            var viewRowCnt = this.grdView.Rows.Count;
 
             // The last row cannot move down.
-            if (si == -1 || si == viewRowCnt - 1)
+            if (si == -1 || si == this.grdView.Rows.Count - 1)
             {
                 return;
             }

@@ -512,7 +512,6 @@ namespace ValdaVia
             this.ResumeLayout(false);
         }
 
-        // Named controls are protected so that F420_EditPaint (and tests through reflection on it) reach them.
         private Panel pnlMain;
         private GroupBox gbxMain;
         private Label label1;

@@ -436,7 +436,7 @@ namespace ValdaVia
         /// </summary>
         private void SetRange(FcomAddUpdateData vfrm)
         {
-            vfrm.MaxData = (decimal)this._cg.MaxData;
+            vfrm.MaxData = this._cg.MaxData;
             vfrm.RngMaxA = this._cg.RngMaxA;
             vfrm.RngMinA = this._cg.RngMinA;
             vfrm.RngMaxB = this._cg.RngMaxB;

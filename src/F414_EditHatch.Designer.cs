@@ -1766,14 +1766,12 @@ namespace ValdaVia
 
             using (var hatchfile = new System.IO.StreamWriter(FILE_NAME, false, System.Text.Encoding.Default))
             {
-                string line = string.Empty;
                 for (int i = 0; i < NUM; i++)
                 {
                     if (!_pnl[i].Visible)
                         break;
 
-                    line = _lbl[i].Text + "," + _hs[i] + "," + (Convert.ToInt32(_chk[i].Checked)).ToString();
-                    hatchfile.WriteLine(line);
+                    hatchfile.WriteLine(_lbl[i].Text + "," + _hs[i] + "," + Convert.ToInt32(_chk[i].Checked).ToString());
                 }
                 hatchfile.Close();
             }

@@ -104,22 +104,22 @@ namespace ValdaVia
                 // 押されていない時 → 空処理
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    var lstString = new CStrng();
-                    lstString.StrText = frm.SText;
-                    lstString.StrFontName = frm.SFont.Name;
+                    var strng = new CStrng();
+                    strng.StrText = frm.SText;
+                    strng.StrFontName = frm.SFont.Name;
                     // The font size is truncated to an int, e.g. 10.5 becomes 10.
-                    lstString.StrFontSize = (int)frm.SFont.Size;
-                    lstString.StrFontColor = frm.FontColor;
+                    strng.StrFontSize = (int)frm.SFont.Size;
+                    strng.StrFontColor = frm.FontColor;
                     // FontStyle is a flags enum; its combined bits are stored as an int and cast
                     // back with (FontStyle) when edited.
-                    lstString.StrFontStyle = Convert.ToInt32(frm.SFont.Style);
-                    lstString.StrLeft = frm.SLeft;
-                    lstString.StrTop = frm.STop;
-                    lstString.PaintBack = frm.WithBColor;
-                    lstString.ColorBack = frm.BColor;
-                    this._lstString.Add(lstString);
+                    strng.StrFontStyle = Convert.ToInt32(frm.SFont.Style);
+                    strng.StrLeft = frm.SLeft;
+                    strng.StrTop = frm.STop;
+                    strng.PaintBack = frm.WithBColor;
+                    strng.ColorBack = frm.BColor;
+                    this._lstString.Add(strng);
 
-                    //dataGridView1に表示
+                    //grdViewに表示
                     this.grdView.Rows.Add();
                     // The new row is always last, matching the entry just appended to the list.
                     this.PutData2DGV(this.grdView.Rows.Count - 1);
@@ -147,7 +147,7 @@ namespace ValdaVia
                 return;
             }
 
-            // 待避リストから削除する
+            // 一覧と待避リストから削除する
             this.grdView.Rows.RemoveAt(this._gridSI);
             // The grid row and the list entry are removed at the same index, so the two stay
             // aligned one-to-one; this relies on a row being selected, since _gridSI is -1
@@ -190,23 +190,22 @@ namespace ValdaVia
         {
             //選択されている行index
             var vidx = this.grdView.SelectedRows[0].Index;
-            var vcnt = this.grdView.Rows.Count;
             // Pressing Down on the last row would read past the end of the list at vidx + 1, so it
             // returns here.
-            if (vidx == -1 || vidx == vcnt - 1)
+            if (vidx == -1 || vidx == this.grdView.Rows.Count - 1)
             {
                 return;
             }
 
             // 待避リスト内のデータを入替
             // ①vidx+1番の行を取出す
-            var clstString = this._lstString[vidx + 1];
+            var strng = this._lstString[vidx + 1];
             // ②vidx+1番の行を削除する
             this._lstString.RemoveAt(vidx + 1);
             // ③vidx番に取出したデータを挿入
-            this._lstString.Insert(vidx, clstString);
+            this._lstString.Insert(vidx, strng);
 
-            // dataGridView1に再表示
+            // grdViewに再表示
             this.PutData2DGV();
 
             // 下側に移動した行を選択状態にする
@@ -262,13 +261,13 @@ namespace ValdaVia
 
             // 待避リスト内のデータを入替
             // ①vidx番の行を取出す
-            var vlst = this._lstString[vidx];
+            var strng = this._lstString[vidx];
             // ②vidx番の行を削除する
             this._lstString.RemoveAt(vidx);
             // ③vidx-1番に取出したデータを挿入
-            this._lstString.Insert(vidx - 1, vlst);
+            this._lstString.Insert(vidx - 1, strng);
 
-            // dataGridView1に再表示
+            // grdViewに再表示
             this.PutData2DGV();
 
             // 上側に移動した行を選択状態にする
@@ -340,7 +339,7 @@ namespace ValdaVia
         }
 
         /// <summary>
-        /// dataGrideView1の行が選択された時
+        /// grdViewの行が選択された時
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
@@ -350,11 +349,11 @@ namespace ValdaVia
             {
                 if (this.grdView.SelectedRows.Count > 0)
                 {
-                    // MultiSelect is off, so there is at most one selected row.
-                    var row = this.grdView.SelectedRows[0].Index;
-                    // Clicking the row that is already selected deselects it, toggling the form
+                    // MultiSelect is off, so there is at most one selected si.
+                    var si = this.grdView.SelectedRows[0].Index;
+                    // Clicking the si that is already selected deselects it, toggling the form
                     // back to the add-only state.
-                    if (row == this._gridSI)
+                    if (si == this._gridSI)
                     {
                         this.grdView.ClearSelection();
                         this._gridSI = -1;
@@ -365,9 +364,9 @@ namespace ValdaVia
                     }
                     else
                     {
-                        this._gridSI = row;
+                        this._gridSI = si;
                         this.EnableBtnAdd(false);
-                        this.EnableBtnUpDown(row);
+                        this.EnableBtnUpDown(si);
                     }
                 }
                 else
