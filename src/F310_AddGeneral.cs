@@ -1283,7 +1283,7 @@ namespace ValdaVia
                 rdoStraight.Checked = true;
             }                                                                   //1:線 直接, 0:線 滑らかに
             cbxLine.SelectedIndex = _dgIn.LineStyle;                            //線 種類 0:実線 1:破線 2:点線 3:一点鎖線
-            nudLineThk.Value = _dgIn.LineThk;                          //線 太さ
+            nudLineThk.Value = _dgIn.LineThk;                                   //線 太さ
             lblLineColor.BackColor = CC.GetColor( _dgIn.LineColor );            //線 色
             
             chkMarker.Checked = Convert.ToBoolean( _dgIn.WithMark );            //1:マーカー グラフ描画有, 0:マーカー グラフ描画無

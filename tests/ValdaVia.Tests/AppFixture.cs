@@ -22,6 +22,9 @@ namespace ValdaVia.Tests
 
         static Thread StartThread()
         {
+            // Mono's file dialogs open at the desktop folder when given none, and a press of
+            // Open/Save there is now and then lost when that folder is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             var t = new Thread(() => { foreach (var a in _queue.GetConsumingEnumerable()) a(); });
             t.SetApartmentState(ApartmentState.STA);
             t.IsBackground = true;
@@ -43,9 +46,6 @@ namespace ValdaVia.Tests
                     try
                     {
                         Directory.CreateDirectory(Work);
-                        // Mono's file dialogs open at the desktop folder when given none, and a
-                        // press of Open/Save there is now and then lost when that folder is missing.
-                        Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
                         Properties.Settings.Default.Reset();
                         Properties.Settings.Default.F100_Count = 1;
                         body();
